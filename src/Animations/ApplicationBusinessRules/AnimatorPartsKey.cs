@@ -1,0 +1,6 @@
+namespace ST.Animations.ApplicationBusinessRules;
+
+public enum AnimatorPartsKey
+{
+    ItemUse
+}

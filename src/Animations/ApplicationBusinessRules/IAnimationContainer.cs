@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace ST.Animations.ApplicationBusinessRules;
+
+public interface IAnimationContainer
+{
+    Animator GetAnimator(AnimatorPartsKey key);
+}

@@ -1,0 +1,7 @@
+using System;
+
+namespace ST.Animations.ApplicationBusinessRules;
+
+public interface IAnimationUseCase : IDisposable
+{
+}

@@ -1,0 +1,6 @@
+namespace ST.Animations.ApplicationBusinessRules;
+
+public interface IFrameTimingAction
+{
+    void Execute();
+}

@@ -1,0 +1,7 @@
+using CriWare;
+
+namespace ST.Animations.FrameworksAndDrivers;
+
+public class CriSoundEmitter : CriAtomSource, ISoundEmitter
+{
+}

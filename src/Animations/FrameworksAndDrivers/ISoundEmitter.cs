@@ -1,0 +1,6 @@
+namespace ST.Animations.FrameworksAndDrivers;
+
+public interface ISoundEmitter
+{
+    void Play(string cueName);
+}

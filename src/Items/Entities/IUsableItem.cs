@@ -1,0 +1,5 @@
+namespace ST.Items.Entities;
+
+public interface IUsableItem
+{
+}
